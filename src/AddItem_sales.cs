@@ -13,7 +13,7 @@ namespace CFM
         /// <summary>
         /// All handlers share this one connection, and each handler closes it in its finally block.
         /// </summary>
-        SqlConnection cn = new SqlConnection(@"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=|DataDirectory|\CFM_DB.mdf ;Integrated Security=True;Connect Timeout=30");
+        SqlConnection cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CFM_DB"].ConnectionString);
 
         public AddItem_sales()
         {

@@ -14,7 +14,7 @@ namespace CFM
         /// One connection is shared by every handler. Each block opens it and closes it in its
         /// finally, so a block must never start while another still has it open.
         /// </summary>
-        SqlConnection cn = new SqlConnection(@"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=|DataDirectory|\CFM_DB.mdf ;Integrated Security=True;Connect Timeout=30");
+        SqlConnection cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CFM_DB"].ConnectionString);
         /// <summary>
         /// Set to 1 once this form has inserted the empty purchase bill that the purchase panel
         /// works on. Later visits reuse that row and do not add another.

@@ -43,7 +43,7 @@ namespace CFM
                int nWidthEllipse,
                int nHeightEllipse
            );
-        System.Data.SqlClient.SqlConnection cn = new SqlConnection(@"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=|DataDirectory|\CFM_DB.mdf ;Integrated Security=True;Connect Timeout=30");
+        System.Data.SqlClient.SqlConnection cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CFM_DB"].ConnectionString);
 
         private void btn_edit_can_Click(object sender, EventArgs e)
         {

@@ -11,7 +11,7 @@ namespace CFM.Forms
 {
     public partial class additem_pur : Form
     {
-        SqlConnection cn = new SqlConnection("Data Source=(LocalDB)\\MSSQLLocalDB;AttachDbFilename=|DataDirectory|\\CFM_DB.mdf ;Integrated Security=True;Connect Timeout=30");
+        SqlConnection cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["CFM_DB"].ConnectionString);
 
 
         [DllImport("Gdi32.dll", EntryPoint = "CreateRoundRectRgn")]

@@ -1,0 +1,107 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace CFM.Forms
+{
+    partial class model_img
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            panel1 = new Panel();
+            lb_title = new Label();
+            pic_mod = new PictureBox();
+            btn_close = new CustomControls.RJControls.RJButton();
+            panel1.SuspendLayout();
+            SuspendLayout();
+            // 
+            // panel1
+            // 
+            panel1.BackColor = Color.Teal;
+            panel1.Controls.Add(lb_title);
+            panel1.Dock = DockStyle.Top;
+            panel1.Location = new Point(0, 0);
+            panel1.Name = "panel1";
+            panel1.Size = new Size(700, 78);
+            panel1.TabIndex = 0;
+            // 
+            // lb_title
+            // 
+            lb_title.Anchor = AnchorStyles.Top;
+            lb_title.AutoSize = true;
+            lb_title.Font = new Font("Sylfaen", 28.2F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            lb_title.ForeColor = SystemColors.Control;
+            lb_title.Location = new Point(218, 8);
+            lb_title.Name = "lb_title";
+            lb_title.TabIndex = 0;
+            lb_title.Text = "Model Image";
+            // 
+            // pic_mod
+            // 
+            pic_mod.BorderStyle = BorderStyle.Fixed3D;
+            pic_mod.Location = new Point(50, 100);
+            pic_mod.Name = "pic_mod";
+            pic_mod.Size = new Size(600, 480);
+            pic_mod.SizeMode = PictureBoxSizeMode.Zoom;
+            pic_mod.TabIndex = 1;
+            pic_mod.TabStop = false;
+            // 
+            // btn_close
+            // 
+            btn_close.Anchor = AnchorStyles.Bottom;
+            btn_close.BackColor = SystemColors.Control;
+            btn_close.BackgroundColor = SystemColors.Control;
+            btn_close.BorderColor = Color.Teal;
+            btn_close.BorderRadius = 20;
+            btn_close.BorderSize = 3;
+            btn_close.FlatAppearance.BorderSize = 0;
+            btn_close.FlatStyle = FlatStyle.Flat;
+            btn_close.Font = new Font("Sylfaen", 24F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            btn_close.ForeColor = Color.Teal;
+            btn_close.Location = new Point(242, 600);
+            btn_close.Name = "btn_close";
+            btn_close.Size = new Size(217, 80);
+            btn_close.TabIndex = 2;
+            btn_close.Text = "Close";
+            btn_close.TextColor = Color.Teal;
+            btn_close.UseVisualStyleBackColor = false;
+            btn_close.Click += btn_close_Click;
+            // 
+            // model_img
+            // 
+            AutoScaleDimensions = new SizeF(8F, 16F);
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new Size(700, 700);
+            Controls.Add(btn_close);
+            Controls.Add(pic_mod);
+            Controls.Add(panel1);
+            FormBorderStyle = FormBorderStyle.None;
+            Name = "model_img";
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "model_img";
+            panel1.ResumeLayout(false);
+            panel1.PerformLayout();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
+        #endregion
+
+        private Panel panel1;
+        private Label lb_title;
+        private PictureBox pic_mod;
+        private CustomControls.RJControls.RJButton btn_close;
+    }
+}
