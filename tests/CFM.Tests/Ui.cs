@@ -54,6 +54,8 @@ namespace CFM.Tests
     {
         protected readonly List<string> Messages = new List<string>();
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        /// <summary>Forms that closed while a test ran: each is disposed here, as Mono's finalizer can't dispose a form.</summary>
+        static readonly List<Form> Closed = new List<Form>();
 
         protected UiTest()
         {
@@ -64,6 +66,7 @@ namespace CFM.Tests
                 {
                     Messages.Add(((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)).Trim());
                     box.Close();
+                    Closed.Add(box);
                 }
             };
             timer.Start();
@@ -72,7 +75,8 @@ namespace CFM.Tests
         public void Dispose()
         {
             timer.Dispose();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Concat(Closed).ToList()) f.Dispose();
+            Closed.Clear();
         }
 
         protected static SqlConnection Connection() =>
@@ -172,6 +176,7 @@ namespace CFM.Tests
                 timer.Dispose();
                 action(form);
                 form.Close();
+                Closed.Add(form);
             };
             timer.Start();
         }
