@@ -396,6 +396,7 @@ namespace CFM.Forms
 					tx_mod_nm.Text = " ";
 					// Selecting index 0 raises SelectedIndexChanged, which refills tx_matr for
 					// that model.
+					cmbx_add_mod.SelectedIndex = -1;
 					cmbx_add_mod.SelectedIndex = 0;
 					cmbx_mat_add_mod.SelectedIndex = 0;
 					imgloc = "";
@@ -732,6 +733,7 @@ namespace CFM.Forms
 			this.cmbx_add_mod.TabIndex = 52;
 			this.cmbx_add_mod.TabStop = false;
 			this.cmbx_add_mod.SelectedIndexChanged += new System.EventHandler(this.cmbx_add_mod_SelectedIndexChanged);
+			this.cmbx_add_mod.ValueMemberChanged += new System.EventHandler(this.cmbx_add_mod_SelectedIndexChanged);
 			// 
 			// cmbx_mat_add_mod
 			// 
