@@ -3,6 +3,7 @@
 # between runs), then CFM.exe under Mono; under xvfb-run where there is no display.
 set -e
 cd "$(dirname "$0")"
+export FONTCONFIG_FILE="$PWD/stubs/fonts.conf"
 [ -f src/bin/Debug/net48/CFM.exe ] || dotnet build CFM.sln
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll CFM_DB.db 1433 & db=$!
 trap 'kill $db' EXIT
