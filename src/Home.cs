@@ -301,12 +301,16 @@ namespace CFM
         {
             AddItem_sales a = new AddItem_sales();
             a.ShowDialog();
+            // Mono raises no Activated when a modal dialog closes, so each handler whose dialog
+            // changes what Home lists runs the refresh itself.
+            Home_Activated(this, EventArgs.Empty);
         }
 
         private void btn_addclie_Click(object sender, EventArgs e)
         {
             add_clients a = new add_clients();
             a.ShowDialog();
+            Home_Activated(this, EventArgs.Empty);
         }
 
         private void btn_clista_Click(object sender, EventArgs e)
@@ -336,6 +340,7 @@ namespace CFM
         {
             CFM.Forms.add_supp a = new CFM.Forms.add_supp();
             a.ShowDialog();
+            Home_Activated(this, EventArgs.Empty);
         }
 
         private void btn_sup_sta_Click(object sender, EventArgs e)
@@ -360,12 +365,14 @@ namespace CFM
         {
             CFM.Forms.additem_pur a = new CFM.Forms.additem_pur();
             a.ShowDialog();
+            Home_Activated(this, EventArgs.Empty);
         }
 
         private void addmodel_Click(object sender, EventArgs e)
         {
             CFM.Forms.add_model a = new CFM.Forms.add_model();
             a.ShowDialog();
+            Home_Activated(this, EventArgs.Empty);
         }
 
         private void button7_Click(object sender, EventArgs e)
@@ -588,6 +595,7 @@ namespace CFM
                 string email = dg_cli.Rows[e.RowIndex].Cells["em_cli"].Value.ToString();
                 edit_client a = new edit_client(id,name,phone,address,email);
                 a.ShowDialog();
+                Home_Activated(this, EventArgs.Empty);
             }
             else if (dg_cli.Columns[e.ColumnIndex].Name == "vi_cli")
             {
@@ -610,6 +618,7 @@ namespace CFM
                 string email = dg_sup.Rows[e.RowIndex].Cells["em_sup"].Value.ToString();
                 CFM.Forms.edit_supp a = new CFM.Forms.edit_supp(id, name, phone, address, email);
                 a.ShowDialog();
+                Home_Activated(this, EventArgs.Empty);
             }
             else if (dg_sup.Columns[e.ColumnIndex].Name == "vi_sup")
             {
@@ -937,6 +946,7 @@ namespace CFM
 
                 CFM.Forms.ed_mod a = new CFM.Forms.ed_mod(id,nm,pr,am);
                 a.ShowDialog();
+                Home_Activated(this, EventArgs.Empty);
             }
         }
 

@@ -34,7 +34,6 @@ namespace CFM.Tests
                 Assert.Equal("", Get<RJTextBox>(add, "tx_nm_cli").Texts);
             });
             Click(home, "btn_addclie");
-            Call(home, "Home_Activated");
             Assert.Equal("Ann", Grid(home, "dg_cli").Rows[0]["nm_cli"]);
             int id = (int)Row("select id_cli from clients")[0];
             Assert.Equal(new object[] { 0.0, 0.0, 0.0, System.DBNull.Value }, Row("select total, paid, remaing, id_supp from statements where id_cli = @p0", id));
@@ -84,7 +83,6 @@ namespace CFM.Tests
                 Click(add, "btn_add_sup");
             });
             Click(home, "btn_add_supp");
-            Call(home, "Home_Activated");
             Assert.Equal("y@m", Grid(home, "dg_sup").Rows[0]["email_supp"]);
             int id = (int)Row("select id_supp from supplier")[0];
             Assert.Equal(new object[] { 0.0, 0.0, 0.0, System.DBNull.Value }, Row("select total, paid, remaing, id_cli from statements where id_supp = @p0", id));

@@ -46,7 +46,6 @@ namespace CFM.Tests
             });
             Click(home, "btn_additem_sup");
             Assert.Equal(new object[] { 5.0, 15.0, 75.0 }, Line());
-            Call(home, "Home_Activated");
             Assert.Equal("75", Text(home, "lb_to_purbill"));
             Assert.Equal(new[] { "Added", "Added" }, Messages);
         }

@@ -24,7 +24,6 @@ namespace CFM.Tests
                 Click(add, "btn_add_mod");
             });
             Click(home, "btn_additem_sale");
-            Call(home, "Home_Activated");
         }
 
         static void OpenLine(int model, double price, double amount) =>
