@@ -301,8 +301,10 @@ namespace CFM
         {
             AddItem_sales a = new AddItem_sales();
             a.ShowDialog();
-            // Mono raises no Activated when a modal dialog closes, so each handler whose dialog
-            // changes what Home lists runs the refresh itself.
+            // A dialog is disposed once it closes, as ShowDialog asks: Mono's finalizer can't
+            // dispose a form that was shown. Mono also raises no Activated when a modal dialog
+            // closes, so each handler whose dialog changes what Home lists runs the refresh itself.
+            a.Dispose();
             Home_Activated(this, EventArgs.Empty);
         }
 
@@ -310,6 +312,7 @@ namespace CFM
         {
             add_clients a = new add_clients();
             a.ShowDialog();
+            a.Dispose();
             Home_Activated(this, EventArgs.Empty);
         }
 
@@ -317,6 +320,7 @@ namespace CFM
         {
             CFM.Forms.cli_stat a = new CFM.Forms.cli_stat();
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -340,6 +344,7 @@ namespace CFM
         {
             CFM.Forms.add_supp a = new CFM.Forms.add_supp();
             a.ShowDialog();
+            a.Dispose();
             Home_Activated(this, EventArgs.Empty);
         }
 
@@ -347,6 +352,7 @@ namespace CFM
         {
             CFM.Forms.supp_stat a = new CFM.Forms.supp_stat();
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void button4_Click(object sender, EventArgs e)
@@ -365,6 +371,7 @@ namespace CFM
         {
             CFM.Forms.additem_pur a = new CFM.Forms.additem_pur();
             a.ShowDialog();
+            a.Dispose();
             Home_Activated(this, EventArgs.Empty);
         }
 
@@ -372,6 +379,7 @@ namespace CFM
         {
             CFM.Forms.add_model a = new CFM.Forms.add_model();
             a.ShowDialog();
+            a.Dispose();
             Home_Activated(this, EventArgs.Empty);
         }
 
@@ -595,6 +603,7 @@ namespace CFM
                 string email = dg_cli.Rows[e.RowIndex].Cells["em_cli"].Value.ToString();
                 edit_client a = new edit_client(id,name,phone,address,email);
                 a.ShowDialog();
+                a.Dispose();
                 Home_Activated(this, EventArgs.Empty);
             }
             else if (dg_cli.Columns[e.ColumnIndex].Name == "vi_cli")
@@ -603,6 +612,7 @@ namespace CFM
                 string name = dg_cli.Rows[e.RowIndex].Cells["nm_cli"].Value.ToString();
                 view_client a = new view_client(id,name);
                 a.ShowDialog();
+                a.Dispose();
             }
         }
 
@@ -618,6 +628,7 @@ namespace CFM
                 string email = dg_sup.Rows[e.RowIndex].Cells["em_sup"].Value.ToString();
                 CFM.Forms.edit_supp a = new CFM.Forms.edit_supp(id, name, phone, address, email);
                 a.ShowDialog();
+                a.Dispose();
                 Home_Activated(this, EventArgs.Empty);
             }
             else if (dg_sup.Columns[e.ColumnIndex].Name == "vi_sup")
@@ -625,6 +636,7 @@ namespace CFM
                 int id = Convert.ToInt32(dg_sup.Rows[e.RowIndex].Cells["id_sup"].Value);
                 CFM.Forms.view_sup a = new CFM.Forms.view_sup(id);
                 a.ShowDialog();
+                a.Dispose();
             }
         }
 
@@ -926,6 +938,7 @@ namespace CFM
                 int id = Convert.ToInt32(dg_mod.Rows[e.RowIndex].Cells["id_mod"].Value);
                 CFM.Forms.model_det a = new CFM.Forms.model_det(id);
                 a.ShowDialog();
+                a.Dispose();
 
 
             }
@@ -935,6 +948,7 @@ namespace CFM
                 int id = Convert.ToInt32(dg_mod.Rows[e.RowIndex].Cells["id_mod"].Value);
                 CFM.Forms.model_img a = new CFM.Forms.model_img(id);
                 a.ShowDialog();
+                a.Dispose();
             }
             else if (dg_mod.Columns[e.ColumnIndex].Name == "ed")
             {
@@ -946,6 +960,7 @@ namespace CFM
 
                 CFM.Forms.ed_mod a = new CFM.Forms.ed_mod(id,nm,pr,am);
                 a.ShowDialog();
+                a.Dispose();
                 Home_Activated(this, EventArgs.Empty);
             }
         }
@@ -1183,12 +1198,14 @@ namespace CFM
         {
             sold a = new sold();
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void rjButton1_Click(object sender, EventArgs e)
         {
             CFM.Forms.purchased a = new CFM.Forms.purchased();
             a.ShowDialog();
+            a.Dispose();
         }
 
         private void dg_mat_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -1205,6 +1222,7 @@ namespace CFM
                 string tpr = dg_mat.Rows[e.RowIndex].Cells["tpr_mat"].Value.ToString();
                 CFM.Forms.mat_det a = new CFM.Forms.mat_det(id, nm, pr, am,tpr);
                 a.ShowDialog();
+                a.Dispose();
             }
         }
 

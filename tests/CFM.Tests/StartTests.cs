@@ -30,5 +30,20 @@ namespace CFM.Tests
                 Assert.Equal(FormBorderStyle.None, dialog.FormBorderStyle);
             }
         }
+
+        [Fact]
+        public void Dialogs_opened_from_Home_are_disposed_when_they_close()
+        {
+            Home home = Home();
+            Click(home, "btn_cli");
+            add_clients add = null;
+            cli_stat statement = null;
+            WhenOpen<add_clients>(dialog => add = dialog);
+            Click(home, "btn_addclie");
+            WhenOpen<cli_stat>(dialog => statement = dialog);
+            Click(home, "btn_clista");
+            Assert.True(add.IsDisposed);
+            Assert.True(statement.IsDisposed);
+        }
     }
 }
