@@ -61,7 +61,7 @@ namespace CFM
             dg_sold.Name = "dg_sold";
             dg_sold.ReadOnly = true;
             dg_sold.RowHeadersVisible = false;
-            dg_sold.Size = new Size(960, 510);
+            dg_sold.Size = new Size(960, 490);
             dg_sold.TabIndex = 1;
             // 
             // btn_close

@@ -72,7 +72,7 @@ namespace CFM
             dg_view_cli.Name = "dg_view_cli";
             dg_view_cli.ReadOnly = true;
             dg_view_cli.RowHeadersVisible = false;
-            dg_view_cli.Size = new Size(960, 470);
+            dg_view_cli.Size = new Size(960, 450);
             dg_view_cli.TabIndex = 1;
             // 
             // btn_close

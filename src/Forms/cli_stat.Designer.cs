@@ -61,7 +61,7 @@ namespace CFM.Forms
             dg_cli_stat.Name = "dg_cli_stat";
             dg_cli_stat.ReadOnly = true;
             dg_cli_stat.RowHeadersVisible = false;
-            dg_cli_stat.Size = new Size(960, 510);
+            dg_cli_stat.Size = new Size(960, 490);
             dg_cli_stat.TabIndex = 1;
             // 
             // btn_close

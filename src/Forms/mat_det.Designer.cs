@@ -72,7 +72,7 @@ namespace CFM.Forms
             dg_mat_det.Name = "dg_mat_det";
             dg_mat_det.ReadOnly = true;
             dg_mat_det.RowHeadersVisible = false;
-            dg_mat_det.Size = new Size(960, 470);
+            dg_mat_det.Size = new Size(960, 450);
             dg_mat_det.TabIndex = 1;
             // 
             // btn_close

@@ -61,7 +61,7 @@ namespace CFM.Forms
             dg_model_det.Name = "dg_model_det";
             dg_model_det.ReadOnly = true;
             dg_model_det.RowHeadersVisible = false;
-            dg_model_det.Size = new Size(960, 510);
+            dg_model_det.Size = new Size(960, 490);
             dg_model_det.TabIndex = 1;
             // 
             // btn_close

@@ -61,7 +61,7 @@ namespace CFM.Forms
             dg_purchased.Name = "dg_purchased";
             dg_purchased.ReadOnly = true;
             dg_purchased.RowHeadersVisible = false;
-            dg_purchased.Size = new Size(960, 510);
+            dg_purchased.Size = new Size(960, 490);
             dg_purchased.TabIndex = 1;
             // 
             // btn_close

@@ -61,7 +61,7 @@ namespace CFM.Forms
             dg_supp_stat.Name = "dg_supp_stat";
             dg_supp_stat.ReadOnly = true;
             dg_supp_stat.RowHeadersVisible = false;
-            dg_supp_stat.Size = new Size(960, 510);
+            dg_supp_stat.Size = new Size(960, 490);
             dg_supp_stat.TabIndex = 1;
             // 
             // btn_close

@@ -61,7 +61,7 @@ namespace CFM.Forms
             dg_view_sup.Name = "dg_view_sup";
             dg_view_sup.ReadOnly = true;
             dg_view_sup.RowHeadersVisible = false;
-            dg_view_sup.Size = new Size(960, 510);
+            dg_view_sup.Size = new Size(960, 490);
             dg_view_sup.TabIndex = 1;
             // 
             // btn_close
