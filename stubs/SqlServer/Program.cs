@@ -246,7 +246,6 @@ static class SqlServer
     {
         int n = reader.FieldCount;
         var rows = new List<object[]>();
-        string[] declared = new string[n];
         while (reader.Read())
         {
             var row = new object[n];
