@@ -65,7 +65,6 @@ static class SqlServer
                         0x10 => Login(),
                         0x01 => Batch(message),
                         0x03 => Rpc(message),
-                        0x06 => Done(0xFD, 0x20, 0, 0),
                         _ => Error("Request type " + type + " is not supported", 0xFD),
                     };
                     Send(stream, reply);
@@ -172,7 +171,6 @@ static class SqlServer
         switch (type)
         {
             case 0x26: // INTN
-            case 0x68: // BITN
             case 0x6D: // FLTN
                 r.ReadByte();
                 int size = r.ReadByte();
@@ -181,13 +179,12 @@ static class SqlServer
                 if (type == 0x6D) return size == 4 ? BitConverter.ToSingle(b, 0) : BitConverter.ToDouble(b, 0);
                 return size == 1 ? b[0] : size == 2 ? BitConverter.ToInt16(b, 0) : size == 4 ? BitConverter.ToInt32(b, 0) : BitConverter.ToInt64(b, 0);
             case 0xE7: // NVARCHAR
-            case 0xA7: // VARCHAR
             case 0xA5: // VARBINARY
                 ushort max = r.ReadUInt16();
                 if (type != 0xA5) r.ReadBytes(5);
                 byte[] data = max == 0xFFFF ? ReadPlp(r) : ReadShortLength(r);
                 if (data == null) return null;
-                return type == 0xE7 ? Encoding.Unicode.GetString(data) : type == 0xA7 ? Encoding.Latin1.GetString(data) : data;
+                return type == 0xE7 ? Encoding.Unicode.GetString(data) : data;
             default:
                 throw new NotSupportedException("Parameter type 0x" + type.ToString("X2") + " is not supported");
         }
