@@ -36,7 +36,9 @@ namespace CFM
                 cmbx_mod.ValueMember = "id_mod";
             }
             catch (Exception)
-            { }
+            {
+                MessageBox.Show("Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 cn.Close();
@@ -236,6 +238,7 @@ namespace CFM
                 catch (Exception)
                 {
                     MessageBox.Show("Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 finally
                 {
@@ -243,18 +246,18 @@ namespace CFM
                 }
 
 
-                // u_e is set only after an existing line was read in full. If that read throws,
-                // the code falls through to the insert branch.
+                // u_e is set once an existing line is found. If that read throws, nothing is
+                // written.
                 if (u_e == true)
                 {
                     try
                     {
                         SqlCommand cmd = new SqlCommand("update sale_bill_items set am_sale_bill_item = @am , pr_sale_bill_item = @pr , itempr_sale_bill_item = @itempr where id_mod = @id_mod and id_sale_bill = (select max(id_sale_bill) from sale_bills)  ", cn);
-                        cmd.Parameters.AddWithValue("@am", total_u.ToString());
-                        cmd.Parameters.AddWithValue("@pr", pr_sum_n.ToString());
+                        cmd.Parameters.AddWithValue("@am", total_u);
+                        cmd.Parameters.AddWithValue("@pr", pr_sum_n);
                         // The stored line total is the averaged price times the new amount. In the
                         // example above that is 16 * 5 = 80.
-                        cmd.Parameters.AddWithValue("@itempr", (pr_sum_n * total_u).ToString());
+                        cmd.Parameters.AddWithValue("@itempr", (pr_sum_n * total_u));
                         cmd.Parameters.AddWithValue("@id_mod", id.ToString());
                         cn.Open();
                         cmd.ExecuteNonQuery();
@@ -282,7 +285,7 @@ namespace CFM
                         SqlCommand cmd = new SqlCommand("insert into sale_bill_items (id_mod,id_sale_bill,pr_sale_bill_item,am_sale_bill_item,itempr_sale_bill_item) values (" +
                             "@id_mod,(select max(id_sale_bill) from sale_bills  ), (select pr_mod from models where id_mod =  @id_mod )   , @am ,( @am *  (select pr_mod from models where id_mod =  @id_mod )  )  ) ", cn);
                         cmd.Parameters.AddWithValue("@id_mod", cmbx_mod.SelectedValue.ToString());
-                        cmd.Parameters.AddWithValue("@am", tx_am.Text);
+                        cmd.Parameters.AddWithValue("@am", Convert.ToDouble(tx_am.Text));
                         cn.Open();
                         cmd.ExecuteNonQuery();
 

@@ -57,7 +57,7 @@ namespace CFM
             }
             catch
             {
-                
+                MessageBox.Show("Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -589,13 +589,13 @@ namespace CFM
 
         private void dg_cli_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A click on the header row gives RowIndex -1, which is no row to open.
+            if (e.RowIndex < 0) return;
             // The cells are looked up by designer column Name, not by SQL column. For example,
             // "ad_cli" is bound to add_cli and "em_cli" to email_cli. Renaming a designer column
             // breaks these lookups.
             if (dg_cli.Columns[e.ColumnIndex].Name == "ed_cli")
             {
-                // A click on the header row gives RowIndex -1. Rows[-1] then throws, and no
-                // handler here catches it.
                 int id = Convert.ToInt32(dg_cli.Rows[e.RowIndex].Cells["id_cli"].Value);
                 string name = dg_cli.Rows[e.RowIndex].Cells["nm_cli"].Value.ToString();
                 string phone = dg_cli.Rows[e.RowIndex].Cells["ph_cli"].Value.ToString();
@@ -618,6 +618,7 @@ namespace CFM
 
         private void dg_sup_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (dg_sup.Columns[e.ColumnIndex].Name == "ed_sup")
             {
                 // "id_sup" is the hidden designer column bound to id_supp.
@@ -647,6 +648,7 @@ namespace CFM
 
         private void dg_pur_items_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (dg_pur_items.Columns[e.ColumnIndex].Name == "del_item")
             {
 
@@ -734,13 +736,15 @@ namespace CFM
             {
                 try
                 {
-                    // A single open connection serves every step below. Nothing wraps them in a
-                    // transaction, so steps that ran before an exception stay applied.
+                    // A single open connection serves every step below, in one transaction. A step
+                    // that throws leaves none of them applied: cn.Close() rolls the transaction back.
                     cn.Open();
+                    SqlTransaction tr = cn.BeginTransaction();
 
                     // Reads every item of the open bill so each material's stock can be raised by
                     // its purchased amount.
                     SqlDataAdapter adapter = new SqlDataAdapter("select id_matr , am_pur_bill_item  ,pr_pur_bill_item from purchase_bill_items  where id_pur_bill = (select max (id_pur_bill) from purchase_bills )  ", cn);
+                    adapter.SelectCommand.Transaction = tr;
                     DataTable data = new DataTable();
                     adapter.Fill(data);
                     for (int i = 0; i < data.Rows.Count; i++)
@@ -753,6 +757,7 @@ namespace CFM
                         // IndexOutOfRange is shown by the catch below.
                         SqlDataAdapter adapter2 = new SqlDataAdapter("select id_matr , am_matr  , pr_matr from materials where id_matr = @id_matr      ", cn);
                         adapter2.SelectCommand.Parameters.AddWithValue("@id_matr", id_matr.ToString());
+                        adapter2.SelectCommand.Transaction = tr;
                         DataTable data2 = new DataTable();
                         adapter2.Fill(data2);
                         double am_mat = Convert.ToDouble(data2.Rows[0]["am_matr"].ToString());
@@ -770,12 +775,12 @@ namespace CFM
                         // here rather than added to.
                         double tprr = new_am * new_pr;
 
-                        SqlCommand update = new SqlCommand("update materials set am_matr = @am , pr_matr = @pr , tpr_matr = @tpr where id_matr = @id_matr ", cn);
-                        // The values are passed as strings from double.ToString, which uses the
-                        // current culture. SQL Server then converts them to the column types.
-                        update.Parameters.AddWithValue("@am", new_am.ToString());
-                        update.Parameters.AddWithValue("@pr", new_pr.ToString());
-                        update.Parameters.AddWithValue("@tpr", tprr.ToString());
+                        SqlCommand update = new SqlCommand("update materials set am_matr = @am , pr_matr = @pr , tpr_matr = @tpr where id_matr = @id_matr ", cn, tr);
+                        // The values are passed as numbers, so no culture's decimal separator
+                        // reaches SQL Server.
+                        update.Parameters.AddWithValue("@am", new_am);
+                        update.Parameters.AddWithValue("@pr", new_pr);
+                        update.Parameters.AddWithValue("@tpr", tprr);
                         update.Parameters.AddWithValue("@id_matr", id_matr.ToString());
                         update.ExecuteNonQuery();
 
@@ -784,13 +789,13 @@ namespace CFM
                     // This must run before the insert below. Both statements find the open bill
                     // through max(id_pur_bill), and after the insert that points at the new empty
                     // row instead.
-                    SqlCommand update2 = new SqlCommand("update purchase_bills         set date_pur_bill=   @date                      ,tpr_pur_bill=   @tpr   ,paid_pur_bill= @paid            , remain_pur_bill= @remain        ,id_supp=   @id_supp      where id_pur_bill=(select max(id_pur_bill)  from purchase_bills )", cn);
+                    SqlCommand update2 = new SqlCommand("update purchase_bills         set date_pur_bill=   @date                      ,tpr_pur_bill=   @tpr   ,paid_pur_bill= @paid            , remain_pur_bill= @remain        ,id_supp=   @id_supp      where id_pur_bill=(select max(id_pur_bill)  from purchase_bills )", cn, tr);
                     update2.Parameters.AddWithValue("@date", date_purbill.Value.ToString());
                     // The stored total is the label text. It is only as current as the last
                     // refresh of lb_to_purbill.
-                    update2.Parameters.AddWithValue("@tpr", lb_to_purbill.Text);
-                    update2.Parameters.AddWithValue("@paid", tx_pd_purbill.Texts);
-                    update2.Parameters.AddWithValue("@remain", (Convert.ToDouble(lb_to_purbill.Text) - Convert.ToDouble(tx_pd_purbill.Texts)).ToString());
+                    update2.Parameters.AddWithValue("@tpr", Convert.ToDouble(lb_to_purbill.Text));
+                    update2.Parameters.AddWithValue("@paid", Convert.ToDouble(tx_pd_purbill.Texts));
+                    update2.Parameters.AddWithValue("@remain", (Convert.ToDouble(lb_to_purbill.Text) - Convert.ToDouble(tx_pd_purbill.Texts)));
                     // SelectedValue is null when the supplier list is empty. ToString then throws
                     // and the catch shows the message.
                     update2.Parameters.AddWithValue("@id_supp", cmbx_supp_pur.SelectedValue.ToString());
@@ -798,12 +803,13 @@ namespace CFM
 
                     // Inserting a new empty bill closes the finished one. From here on, the new
                     // row is the open bill.
-                    SqlCommand insert = new SqlCommand("insert into purchase_bills (date_pur_bill) values(@date)", cn);
+                    SqlCommand insert = new SqlCommand("insert into purchase_bills (date_pur_bill) values(@date)", cn, tr);
                     insert.Parameters.AddWithValue("@date", date_purbill.Value.ToString());
                     insert.ExecuteNonQuery();
                     // Reloading the grid now shows the items of the new empty bill, so the grid
                     // comes up cleared.
                     SqlDataAdapter adapter2b = new SqlDataAdapter("select id_item_pur_bill,nm_matr ,pr_pur_bill_item,am_pur_bill_item,itempr_pur_bill_item from materials m , purchase_bill_items p where id_pur_bill=(select max(id_pur_bill)from purchase_bills) and m.id_matr=p.id_matr order by id_item_pur_bill  ", cn);
+                    adapter2b.SelectCommand.Transaction = tr;
                     DataTable data2b = new DataTable();
                     adapter2b.Fill(data2b);
                     dg_pur_items.DataSource = data2b;
@@ -812,6 +818,7 @@ namespace CFM
                     // supplier already has a statements row.
                     SqlDataAdapter adapter3b = new SqlDataAdapter("select total , paid from statements where id_supp = @id_supp ", cn);
                     adapter3b.SelectCommand.Parameters.AddWithValue("@id_supp", cmbx_supp_pur.SelectedValue.ToString());
+                    adapter3b.SelectCommand.Transaction = tr;
                     DataTable data3b = new DataTable();
 
                     adapter3b.Fill(data3b);
@@ -822,16 +829,17 @@ namespace CFM
                    double new_t = Convert.ToDouble(data3b.Rows[0][0].ToString()) + Convert.ToDouble(lb_to_purbill.Text);
                    double new_p = Convert.ToDouble(data3b.Rows[0][1].ToString()) + Convert.ToDouble(tx_pd_purbill.Texts);
 
-                    SqlCommand update3b = new SqlCommand(" update statements set total = @total , paid = @paid , remaing =  @remain where id_supp = @id_supp ",cn);
-                    update3b.Parameters.AddWithValue("@total", new_t.ToString());
-                    update3b.Parameters.AddWithValue("@paid", new_p.ToString());
+                    SqlCommand update3b = new SqlCommand(" update statements set total = @total , paid = @paid , remaing =  @remain where id_supp = @id_supp ",cn, tr);
+                    update3b.Parameters.AddWithValue("@total", new_t);
+                    update3b.Parameters.AddWithValue("@paid", new_p);
                     // Remaining is total minus paid. With the numbers above it is 1350 - 800 =
                     // 550.
-                    update3b.Parameters.AddWithValue("@remain", (new_t - new_p).ToString());
+                    update3b.Parameters.AddWithValue("@remain", (new_t - new_p));
                     update3b.Parameters.AddWithValue("@id_supp", cmbx_supp_pur.SelectedValue.ToString());
                     update3b.ExecuteNonQuery();
                     //InsertCmbx
                     SqlDataAdapter adapter4b = new SqlDataAdapter("select id_supp , nm_supp from supplier order by nm_supp ", cn);
+                    adapter4b.SelectCommand.Transaction = tr;
                     DataTable data4b = new DataTable();
                     
                     adapter4b.Fill(data4b);
@@ -844,6 +852,7 @@ namespace CFM
                     lb_rem_purbill.Text = "0";
                     // SelectedIndex 0 throws ArgumentOutOfRange when there are no suppliers.
                     cmbx_supp_pur.SelectedIndex = 0;
+                    tr.Commit();
                 }
                 catch (Exception ex)
                 {
@@ -932,6 +941,7 @@ namespace CFM
         /// </summary>
         private void dg_mod_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (dg_mod.Columns[e.ColumnIndex].Name == "det_mod")
             {
 
@@ -1018,10 +1028,14 @@ namespace CFM
             {
                 try
                 {
+                    // As with purchases, every step runs in one transaction, which cn.Close() rolls
+                    // back when a step throws.
                     cn.Open();
+                    SqlTransaction tr = cn.BeginTransaction();
                     // Only the id and amount are needed, because a sale lowers the amount and
                     // keeps the model's unit price.
                     SqlDataAdapter adapter = new SqlDataAdapter("select id_mod , am_sale_bill_item   from sale_bill_items  where id_sale_bill = (select max (id_sale_bill) from sale_bills )  ", cn);
+                    adapter.SelectCommand.Transaction = tr;
                     DataTable data = new DataTable();
                     adapter.Fill(data);
                     for (int i = 0; i < data.Rows.Count; i++)
@@ -1031,6 +1045,7 @@ namespace CFM
                         
                         SqlDataAdapter adapter2 = new SqlDataAdapter("select id_mod , am_mod , pr_mod  from models where id_mod = @id_mod      ", cn);
                         adapter2.SelectCommand.Parameters.AddWithValue("@id_mod", id_mod.ToString());
+                        adapter2.SelectCommand.Transaction = tr;
                         DataTable data2 = new DataTable();
                         adapter2.Fill(data2);
                         double am_mod = Convert.ToDouble(data2.Rows[0]["am_mod"].ToString());
@@ -1042,12 +1057,12 @@ namespace CFM
                         
                         double tprr = new_am * pr_mod;
 
-                        SqlCommand update = new SqlCommand("update models set am_mod = @am , pr_mod = @pr , tpr_mod = @tpr where id_mod = @id_mod ", cn);
-                        update.Parameters.AddWithValue("@am", new_am.ToString());
+                        SqlCommand update = new SqlCommand("update models set am_mod = @am , pr_mod = @pr , tpr_mod = @tpr where id_mod = @id_mod ", cn, tr);
+                        update.Parameters.AddWithValue("@am", new_am);
                         // The price is written back unchanged so that tpr_mod stays equal to
                         // amount times price.
-                        update.Parameters.AddWithValue("@pr", pr_mod.ToString());
-                        update.Parameters.AddWithValue("@tpr", tprr.ToString());
+                        update.Parameters.AddWithValue("@pr", pr_mod);
+                        update.Parameters.AddWithValue("@tpr", tprr);
                         update.Parameters.AddWithValue("@id_mod", id_mod.ToString());
                         update.ExecuteNonQuery();
 
@@ -1055,27 +1070,29 @@ namespace CFM
 
                     // As with purchases, this update has to come before the insert, because both
                     // rely on max(id_sale_bill).
-                    SqlCommand update2 = new SqlCommand("update sale_bills         set date_sale_bill=   @date                      ,tpr_sale_bill=   @tpr   ,paid_sale_bill= @paid            , remain_sale_bill= @remain        ,id_cli=   @id_cli      where id_sale_bill=(select max(id_sale_bill)  from sale_bills )", cn);
+                    SqlCommand update2 = new SqlCommand("update sale_bills         set date_sale_bill=   @date                      ,tpr_sale_bill=   @tpr   ,paid_sale_bill= @paid            , remain_sale_bill= @remain        ,id_cli=   @id_cli      where id_sale_bill=(select max(id_sale_bill)  from sale_bills )", cn, tr);
                     update2.Parameters.AddWithValue("@date", date_sale_bill.Value.ToString());
-                    update2.Parameters.AddWithValue("@tpr", lb_tpr_sale.Text);
-                    update2.Parameters.AddWithValue("@paid", tx_paid_sale.Texts);
-                    update2.Parameters.AddWithValue("@remain", (Convert.ToDouble(lb_tpr_sale.Text) - Convert.ToDouble(tx_paid_sale.Texts)).ToString());
+                    update2.Parameters.AddWithValue("@tpr", Convert.ToDouble(lb_tpr_sale.Text));
+                    update2.Parameters.AddWithValue("@paid", Convert.ToDouble(tx_paid_sale.Texts));
+                    update2.Parameters.AddWithValue("@remain", (Convert.ToDouble(lb_tpr_sale.Text) - Convert.ToDouble(tx_paid_sale.Texts)));
                     update2.Parameters.AddWithValue("@id_cli", cmbx_cli_sale.SelectedValue.ToString());
                     update2.ExecuteNonQuery();
 
-                    SqlCommand insert = new SqlCommand("insert into sale_bills (date_sale_bill) values(@date)", cn);
+                    SqlCommand insert = new SqlCommand("insert into sale_bills (date_sale_bill) values(@date)", cn, tr);
                     insert.Parameters.AddWithValue("@date", date_sale_bill.Value.ToString());
                     insert.ExecuteNonQuery();
                     SqlDataAdapter adapter2b = new SqlDataAdapter("  select id_item_sale_bill ,nm_mod ,pr_sale_bill_item,am_sale_bill_item,itempr_sale_bill_item from models m , sale_bill_items s where id_sale_bill=(select max(id_sale_bill)from sale_bills) and m.id_mod=s.id_mod order by id_item_sale_bill  ", cn);
+                    adapter2b.SelectCommand.Transaction = tr;
                     DataTable data2b = new DataTable();
                     adapter2b.Fill(data2b);
                     dg_sale_items.DataSource = data2b;
 
                     // This requires an existing statements row for the client. Without one,
-                    // Rows[0] throws. The empty catch hides that, and the steps before it stay
+                    // Rows[0] throws, the catch shows it, and none of the steps before it stay
                     // applied.
                     SqlDataAdapter adapter3b = new SqlDataAdapter("select total , paid from statements where id_cli = @id_cli ", cn);
                     adapter3b.SelectCommand.Parameters.AddWithValue("@id_cli", cmbx_cli_sale.SelectedValue.ToString());
+                    adapter3b.SelectCommand.Transaction = tr;
                     DataTable data3b = new DataTable();
 
                     adapter3b.Fill(data3b);
@@ -1085,14 +1102,15 @@ namespace CFM
                     double new_t = Convert.ToDouble(data3b.Rows[0][0].ToString()) + Convert.ToDouble(lb_tpr_sale.Text);
                     double new_p = Convert.ToDouble(data3b.Rows[0][1].ToString()) + Convert.ToDouble(tx_paid_sale.Texts);
 
-                    SqlCommand update3b = new SqlCommand(" update statements set total = @total , paid = @paid , remaing =  @remain where id_cli = @id_cli ", cn);
-                    update3b.Parameters.AddWithValue("@total", new_t.ToString());
-                    update3b.Parameters.AddWithValue("@paid", new_p.ToString());
-                    update3b.Parameters.AddWithValue("@remain", (new_t - new_p).ToString());
+                    SqlCommand update3b = new SqlCommand(" update statements set total = @total , paid = @paid , remaing =  @remain where id_cli = @id_cli ", cn, tr);
+                    update3b.Parameters.AddWithValue("@total", new_t);
+                    update3b.Parameters.AddWithValue("@paid", new_p);
+                    update3b.Parameters.AddWithValue("@remain", (new_t - new_p));
                     update3b.Parameters.AddWithValue("@id_cli", cmbx_cli_sale.SelectedValue.ToString());
                     update3b.ExecuteNonQuery();
 
                     SqlDataAdapter adapter4b = new SqlDataAdapter("select id_cli , nm_cli from clients order by nm_cli ", cn);
+                    adapter4b.SelectCommand.Transaction = tr;
                     DataTable data4b = new DataTable();
 
                     adapter4b.Fill(data4b);
@@ -1103,11 +1121,11 @@ namespace CFM
                     lb_tpr_sale.Text = "0";
                     lb_rem_sale.Text = "0";
                     cmbx_cli_sale.SelectedIndex = 0;
+                    tr.Commit();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
-                    
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
@@ -1210,6 +1228,7 @@ namespace CFM
 
         private void dg_mat_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (dg_mat.Columns[e.ColumnIndex].Name == "det_mat")
             {
                 

@@ -79,13 +79,13 @@ namespace CFM
                 }
                 catch (Exception)
                 {
-
+                    MessageBox.Show("Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
                 finally
                 {
-                    // Runs after Close() on success and after any swallowed failure, so the shared
-                    // connection is never left open for the next click.
+                    // Runs after Close() on success and after a failure, so the shared connection
+                    // is never left open for the next click.
                     cn.Close();
                 }
             }

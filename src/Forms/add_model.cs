@@ -180,20 +180,20 @@ namespace CFM.Forms
 
 							SqlCommand cmd = new SqlCommand("insert into models (nm_mod,am_mod,pr_mod, tpr_mod ,id_matr) values ( @nm_mod , @am_mod , @pr_mod , @tpr_mod , @id_matr ) ", cn);
 							cmd.Parameters.AddWithValue("@nm_mod", tx_mod_nm.Text);
-							cmd.Parameters.AddWithValue("@am_mod", tx_mod_am.Text);
-							cmd.Parameters.AddWithValue("@pr_mod", tx_mod_pr.Text);
-							cmd.Parameters.AddWithValue("@tpr_mod", tpr_mod.ToString());
+							cmd.Parameters.AddWithValue("@am_mod", Convert.ToDouble(tx_mod_am.Text));
+							cmd.Parameters.AddWithValue("@pr_mod", Convert.ToDouble(tx_mod_pr.Text));
+							cmd.Parameters.AddWithValue("@tpr_mod", tpr_mod);
 							cmd.Parameters.AddWithValue("@id_matr", cmbx_mat_add_mod.SelectedValue.ToString());
 							// The new model_cost row is linked to the model through max(id_mod),
 							// so it must run after cmd inserts the model. This is why cmd executes
 							// before cmd1.
 							SqlCommand cmd1 = new SqlCommand("insert into model_cost (am_mat , am_mat_one , cost_mod , am_mod , pr_mod , prof_mod , id_mod ) values ( @am_mat , @am_mat_one , @cost_mod , @am_mod , @pr_mod , @prof_mod , (select max(id_mod) from models) ) ", cn);
-							cmd1.Parameters.AddWithValue("@am_mat", tx_mat_am.Text);
-							cmd1.Parameters.AddWithValue("@am_mat_one", lb_mat_am_one.Text);
-							cmd1.Parameters.AddWithValue("@cost_mod", lb_mod_cost.Text);
-							cmd1.Parameters.AddWithValue("@am_mod", tx_mod_am.Text);
-							cmd1.Parameters.AddWithValue("@pr_mod", tx_mod_pr.Text);
-							cmd1.Parameters.AddWithValue("@prof_mod", lb_mod_pro.Text);
+							cmd1.Parameters.AddWithValue("@am_mat", Convert.ToDouble(tx_mat_am.Text));
+							cmd1.Parameters.AddWithValue("@am_mat_one", Convert.ToDouble(lb_mat_am_one.Text));
+							cmd1.Parameters.AddWithValue("@cost_mod", Convert.ToDouble(lb_mod_cost.Text));
+							cmd1.Parameters.AddWithValue("@am_mod", Convert.ToDouble(tx_mod_am.Text));
+							cmd1.Parameters.AddWithValue("@pr_mod", Convert.ToDouble(tx_mod_pr.Text));
+							cmd1.Parameters.AddWithValue("@prof_mod", Convert.ToDouble(lb_mod_pro.Text));
 							cmd.ExecuteNonQuery();
 							cmd1.ExecuteNonQuery();
 							x = 1;
@@ -201,6 +201,8 @@ namespace CFM.Forms
 						catch (Exception ex)
 						{
 							MessageBox.Show("Error" + ex, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							// No model was added, so neither its image nor its material is stored.
+							return;
 						}
 						finally
 						{
@@ -218,6 +220,7 @@ namespace CFM.Forms
 								FileStream stream = new FileStream(imgloc, FileMode.Open, FileAccess.Read);
 								BinaryReader brs = new BinaryReader(stream);
 								images = brs.ReadBytes((int)stream.Length);
+								brs.Close();
 								// This targets the newest model row. It relies on the insert above
 								// having already run, so it must stay after that block.
 								SqlCommand cmd = new SqlCommand("update models set img_mod= @img where id_mod = (select max(id_mod) from models ) ", cn);
@@ -246,8 +249,8 @@ namespace CFM.Forms
 							double am_matr = Convert.ToDouble(dt.Rows[0][0].ToString()) - Convert.ToDouble(tx_mat_am.Text);
 							double pr_matr = Convert.ToDouble(dt.Rows[0][1].ToString());
 							SqlCommand cmd = new SqlCommand("update materials set am_matr = @am_matr , tpr_matr = @tpr_matr where id_matr= @id_matr ", cn);
-							cmd.Parameters.AddWithValue("@am_matr", am_matr.ToString());
-							cmd.Parameters.AddWithValue("@tpr_matr", (am_matr * pr_matr).ToString());
+							cmd.Parameters.AddWithValue("@am_matr", am_matr);
+							cmd.Parameters.AddWithValue("@tpr_matr", (am_matr * pr_matr));
 							cmd.Parameters.AddWithValue("@id_matr", id_matr);
 							cmd.ExecuteNonQuery();
 							y = 1;
@@ -277,12 +280,12 @@ namespace CFM.Forms
 							int id_mod = Convert.ToInt32(cmbx_add_mod.SelectedValue.ToString());
 
 							SqlCommand cmd1 = new SqlCommand("insert into model_cost (am_mat , am_mat_one , cost_mod , am_mod , pr_mod , prof_mod , id_mod ) values ( @am_mat , @am_mat_one , @cost_mod , @am_mod , @pr_mod , @prof_mod , @id_mod ) ", cn);
-							cmd1.Parameters.AddWithValue("@am_mat", tx_mat_am.Text);
-							cmd1.Parameters.AddWithValue("@am_mat_one", lb_mat_am_one.Text);
-							cmd1.Parameters.AddWithValue("@cost_mod", lb_mod_cost.Text);
-							cmd1.Parameters.AddWithValue("@am_mod", tx_mod_am.Text);
-							cmd1.Parameters.AddWithValue("@pr_mod", tx_mod_pr.Text);
-							cmd1.Parameters.AddWithValue("@prof_mod", lb_mod_pro.Text);
+							cmd1.Parameters.AddWithValue("@am_mat", Convert.ToDouble(tx_mat_am.Text));
+							cmd1.Parameters.AddWithValue("@am_mat_one", Convert.ToDouble(lb_mat_am_one.Text));
+							cmd1.Parameters.AddWithValue("@cost_mod", Convert.ToDouble(lb_mod_cost.Text));
+							cmd1.Parameters.AddWithValue("@am_mod", Convert.ToDouble(tx_mod_am.Text));
+							cmd1.Parameters.AddWithValue("@pr_mod", Convert.ToDouble(tx_mod_pr.Text));
+							cmd1.Parameters.AddWithValue("@prof_mod", Convert.ToDouble(lb_mod_pro.Text));
 							cmd1.Parameters.AddWithValue("@id_mod", id_mod);
 
 							SqlDataAdapter ad = new SqlDataAdapter("select am_mod , pr_mod from models where id_mod = @id_mod ", cn);
@@ -309,17 +312,24 @@ namespace CFM.Forms
 
 							double tpr = newpr * am_mod;
 							SqlCommand cmd = new SqlCommand("update models set pr_mod = @pr_mod , am_mod = @am_mod , tpr_mod = @tpr_mod where id_mod = @id_mod  ", cn);
-							cmd.Parameters.AddWithValue("@pr_mod", newpr.ToString());
-							cmd.Parameters.AddWithValue("@am_mod", am_mod.ToString());
-							cmd.Parameters.AddWithValue("@tpr_mod", tpr.ToString());
+							cmd.Parameters.AddWithValue("@pr_mod", newpr);
+							cmd.Parameters.AddWithValue("@am_mod", am_mod);
+							cmd.Parameters.AddWithValue("@tpr_mod", tpr);
 							cmd.Parameters.AddWithValue("@id_mod", id_mod);
+							// The batch and the model's new amount are stored together or not at all.
+							SqlTransaction tr = cn.BeginTransaction();
+							cmd1.Transaction = tr;
+							cmd.Transaction = tr;
 							cmd1.ExecuteNonQuery();
 							cmd.ExecuteNonQuery();
+							tr.Commit();
 							x = 1;
 						}
 						catch (Exception)
 						{
 							MessageBox.Show("Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							// The model's amount was not raised, so no material is taken off stock.
+							return;
 						}
 						finally
 						{
@@ -340,8 +350,8 @@ namespace CFM.Forms
 							double am_matr = Convert.ToDouble(dt.Rows[0][0].ToString()) - Convert.ToDouble(tx_mat_am.Text);
 							double pr_matr = Convert.ToDouble(dt.Rows[0][1].ToString());
 							SqlCommand cmd = new SqlCommand("update materials set am_matr = @am_matr , tpr_matr = @tpr_matr where nm_matr= @nm_matr ", cn);
-							cmd.Parameters.AddWithValue("@am_matr", am_matr.ToString());
-							cmd.Parameters.AddWithValue("@tpr_matr", (am_matr * pr_matr).ToString());
+							cmd.Parameters.AddWithValue("@am_matr", am_matr);
+							cmd.Parameters.AddWithValue("@tpr_matr", (am_matr * pr_matr));
 							cmd.Parameters.AddWithValue("@nm_matr", nm_mat);
 							cmd.ExecuteNonQuery();
 							y = 1;
@@ -420,7 +430,10 @@ namespace CFM.Forms
 				// tx_mat_am, tx_mod_am and tx_mod_pr all share this handler. Example: 30 material
 				// over 10 units gives 3 per unit. At a material price of 2 the cost is 6, and with
 				// a final price of 15 the profit is 9. Any empty or non-numeric field throws, and
-				// the remaining labels are left as they were.
+				// the remaining labels are left as they were. For an existing model the price is
+				// that of its own material, the one tx_matr names.
+				if (!chbx_new.Checked)
+					cmbx_mat_add_mod.SelectedIndex = cmbx_mat_add_mod.FindStringExact(tx_matr.Text);
 				lb_mat_am_one.Text = (Convert.ToDouble(tx_mat_am.Text) / Convert.ToDouble(tx_mod_am.Text)).ToString();
 				SqlDataAdapter ad_matr = new SqlDataAdapter("select pr_matr from materials where id_matr = @id_matr  ", cn);
 				ad_matr.SelectCommand.Parameters.AddWithValue("@id_matr", cmbx_mat_add_mod.SelectedValue.ToString());
@@ -463,6 +476,7 @@ namespace CFM.Forms
 					DataTable dt = new DataTable();
 					ad.Fill(dt);
 					tx_matr.Text = dt.Rows[0][0].ToString();
+					tx_mod_am__TextChanged(sender, e);
 				}
 
 				catch (Exception)

@@ -83,8 +83,9 @@ namespace CFM.Forms
         //add btn
         private void btn_add_add_Click(object sender, EventArgs e)
         {
-            // Both fields must be filled and parse as doubles before anything is written.
-            if (am_additem_pur.Text == "" || tx_pritem_pur.Text == "")
+            // Both fields, and a new material's name, must be filled, and the two numbers must
+            // parse as doubles, before anything is written.
+            if (am_additem_pur.Text == "" || tx_pritem_pur.Text == "" || (chbx_new.Checked && tx_mat_additem.Text == ""))
             {
                 MessageBox.Show("Please Enter Data", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -99,7 +100,7 @@ namespace CFM.Forms
                         //in material table
                         SqlCommand addnewmatr = new SqlCommand("insert into materials (nm_matr , pr_matr , am_matr ,tpr_matr ) values (@nm, @pr,0,0  )", cn);
                         addnewmatr.Parameters.AddWithValue("@nm", tx_mat_additem.Text);
-                        addnewmatr.Parameters.AddWithValue("@pr", tx_pritem_pur.Text);
+                        addnewmatr.Parameters.AddWithValue("@pr", Convert.ToDouble(tx_pritem_pur.Text));
                         //in purchase bill items table
                         SqlCommand madnew = new SqlCommand
                             (
@@ -107,14 +108,18 @@ namespace CFM.Forms
                                 "( select max(id_matr) from materials ),(select max(id_pur_bill) from purchase_bills  ), " +
                                 "(select pr_matr from materials where id_matr =  ( select max(id_matr) from materials )  )   , @am ,"+
                                 "( @am2 *  (select pr_matr from materials where id_matr =  ( select max(id_matr) from materials ) ) )  )   ", cn);
-                        madnew.Parameters.AddWithValue("@am", am_additem_pur.Text);
-                        // The amount is passed through double parsing for the multiplication,
-                        // while @am keeps the raw text.
-                        madnew.Parameters.AddWithValue("@am2", Convert.ToDouble(am_additem_pur.Text).ToString());
+                        madnew.Parameters.AddWithValue("@am", Convert.ToDouble(am_additem_pur.Text));
+                        madnew.Parameters.AddWithValue("@am2", Convert.ToDouble(am_additem_pur.Text));
                         cn.Open();
-                        // Order matters: madnew reads the material row that this insert creates.
+                        // Both inserts run in one transaction, so a material is never left without
+                        // its bill line. Order matters: madnew reads the material row that this
+                        // insert creates.
+                        SqlTransaction tr = cn.BeginTransaction();
+                        addnewmatr.Transaction = tr;
+                        madnew.Transaction = tr;
                         addnewmatr.ExecuteNonQuery();
                         madnew.ExecuteNonQuery();
+                        tr.Commit();
                         MessageBox.Show("Added", "Add", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     catch (Exception)
@@ -192,11 +197,11 @@ namespace CFM.Forms
                                 ("update purchase_bill_items set " +
                                 "am_pur_bill_item = @am , pr_pur_bill_item = @pr , itempr_pur_bill_item = @itempr "+
                                 "where id_matr = @id and id_pur_bill = (select max(id_pur_bill) from purchase_bills)  " ,cn);
-                            ud.Parameters.AddWithValue("@am", itempr.ToString());
-                            ud.Parameters.AddWithValue("@pr", itempr2.ToString());
+                            ud.Parameters.AddWithValue("@am", itempr);
+                            ud.Parameters.AddWithValue("@pr", itempr2);
                             // Line total is the averaged price times the summed amount, so it
                             // equals the sum of both parts' totals (5 * 15 = 75).
-                            ud.Parameters.AddWithValue("@itempr", (itempr2* itempr).ToString());
+                            ud.Parameters.AddWithValue("@itempr", (itempr2* itempr));
                             ud.Parameters.AddWithValue("@id", id.ToString());
                             cn.Open();
                             ud.ExecuteNonQuery();
@@ -224,10 +229,10 @@ namespace CFM.Forms
                                 "@pr  , @am ," +
                                 "( @itempr  )  ) " ,cn);
                             adnw.Parameters.AddWithValue("@id", cmbx_additem_mat_pur.SelectedValue.ToString());
-                            adnw.Parameters.AddWithValue("@pr", Convert.ToDouble(tx_pritem_pur.Text).ToString());
-                            adnw.Parameters.AddWithValue("@am", am_additem_pur.Text);
+                            adnw.Parameters.AddWithValue("@pr", Convert.ToDouble(tx_pritem_pur.Text));
+                            adnw.Parameters.AddWithValue("@am", Convert.ToDouble(am_additem_pur.Text));
                             // Line total is amount times price, e.g. 5 * 7 = 35.
-                            adnw.Parameters.AddWithValue("@itempr", (Convert.ToDouble(am_additem_pur.Text)* Convert.ToDouble(tx_pritem_pur.Text)).ToString());
+                            adnw.Parameters.AddWithValue("@itempr", (Convert.ToDouble(am_additem_pur.Text)* Convert.ToDouble(tx_pritem_pur.Text)));
                             cn.Open();
                             adnw.ExecuteNonQuery();
                             MessageBox.Show("Added" , "Add" , MessageBoxButtons.OK , MessageBoxIcon.Information);
@@ -247,8 +252,9 @@ namespace CFM.Forms
                 tx_pritem_pur.Text = "";
                 tx_mat_additem.Text = "";
                 // Resetting to the first row makes the price box show that material's stored price
-                // again.
-                cmbx_additem_mat_pur.SelectedIndex = 0;
+                // again. An empty list has no first row.
+                if (cmbx_additem_mat_pur.Items.Count > 0)
+                    cmbx_additem_mat_pur.SelectedIndex = 0;
                 chbx_new.Checked = false;
                 try
                 {

@@ -65,6 +65,7 @@ static class SqlServer
                         0x10 => Login(),
                         0x01 => Batch(message),
                         0x03 => Rpc(message),
+                        0x0E => Transaction(message),
                         _ => Error("Request type " + type + " is not supported", 0xFD),
                     };
                     Send(stream, reply);
@@ -163,6 +164,25 @@ static class SqlServer
         }
         var parameters = values.Skip(2).ToDictionary(p => p.Key, p => p.Value);
         return Execute((string)values[0].Value, parameters, 0xFF);
+    }
+
+    /// <summary>
+    /// A transaction manager request: begin (5), commit (7) or roll back (8) a transaction on SQLite,
+    /// answered with the ENVCHANGE that carries its descriptor.
+    /// </summary>
+    static byte[] Transaction(byte[] message)
+    {
+        ushort request = BitConverter.ToUInt16(message, BitConverter.ToInt32(message, 0));
+        string sql = request == 5 ? "begin" : request == 7 ? "commit" : request == 8 ? "rollback" : null;
+        if (sql == null) return Error("Transaction request " + request + " is not supported", 0xFD);
+        byte[] reply = Execute(sql, new Dictionary<string, object>(), 0xFD);
+        if (reply[0] == 0xAA) return reply;
+        byte[] descriptor = { 8, 1, 0, 0, 0, 0, 0, 0, 0 };
+        var w = new Tokens();
+        w.Byte(0xE3); w.UShort(11); w.Byte((byte)(request == 5 ? 8 : request == 7 ? 9 : 10));
+        if (request == 5) { w.Bytes(descriptor); w.Byte(0); } else { w.Byte(0); w.Bytes(descriptor); }
+        w.Bytes(reply);
+        return w.ToArray();
     }
 
     static object ReadValue(BinaryReader r)

@@ -73,6 +73,28 @@ namespace CFM.Tests
         }
 
         [Fact]
+        public void Edit_client_that_the_database_refuses_says_error()
+        {
+            edit_client edit = Show(new edit_client(Client("Ann"), "Ann", "1", "x", ""));
+            Refuse("update", "clients");
+            Click(edit, "btn_edit_cli");
+            Assert.Equal(new[] { "Error" }, Messages);
+        }
+
+        [Fact]
+        public void Header_clicks_on_Homes_grids_open_nothing()
+        {
+            Client("Ann"); Supplier("Yarns"); Model("Shirt", 12, 5); Material("Cotton", 2, 10);
+            Home home = Home();
+            Click(home, "btn_pur");
+            string[,] cells = { { "dg_cli", "ed_cli" }, { "dg_sup", "ed_sup" }, { "dg_mod", "ed" }, { "dg_mat", "det_mat" }, { "dg_pur_items", "del_item" } };
+            for (int i = 0; i < cells.GetLength(0); i++)
+                ClickCell(home, cells[i, 0], cells[i, 1], -1);
+            Assert.Empty(Messages);
+            Assert.Single(System.Windows.Forms.Application.OpenForms);
+        }
+
+        [Fact]
         public void Add_supplier_inserts_the_supplier_with_its_statement_row()
         {
             Home home = Home();

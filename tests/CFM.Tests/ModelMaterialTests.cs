@@ -27,10 +27,11 @@ namespace CFM.Tests
             add_model add = Show(new add_model());
             Assert.Equal("Cotton", Get<TextBox>(add, "tx_matr").Text);
             Fill(add, "20", "5", "60");
+            Assert.Equal(new[] { "4", "8", "52" }, new[] { Text(add, "lb_mat_am_one"), Text(add, "lb_mod_cost"), Text(add, "lb_mod_pro") });
             Click(add, "btn_add_add");
             Assert.Equal(new object[] { 15.0, 60.0, 900.0 }, Row("select am_mod, pr_mod, tpr_mod from models"));
             Assert.Equal(new object[] { 80.0, 160.0 }, Row("select am_matr, tpr_matr from materials where id_matr = @p0", cotton));
-            Assert.Equal(new object[] { 20.0, 4.0, 5.0, 60.0, shirt }, Row("select am_mat, am_mat_one, am_mod, pr_mod, id_mod from model_cost"));
+            Assert.Equal(new object[] { 20.0, 4.0, 8.0, 5.0, 60.0, shirt }, Row("select am_mat, am_mat_one, cost_mod, am_mod, pr_mod, id_mod from model_cost"));
             Assert.Equal(new[] { "Added" }, Messages);
             Assert.Equal("Cotton", Get<TextBox>(add, "tx_matr").Text);
         }
@@ -56,6 +57,30 @@ namespace CFM.Tests
             Assert.Equal(new object[] { 30.0, 3.0, 6.0, 10.0, 15.0, 9.0, model[6] }, Row("select am_mat, am_mat_one, cost_mod, am_mod, pr_mod, prof_mod, id_mod from model_cost"));
             Assert.Equal(new object[] { 70.0, 140.0 }, Row("select am_matr, tpr_matr from materials where id_matr = @p0", cotton));
             Assert.Equal(new[] { "Added" }, Messages);
+        }
+
+        [Fact]
+        public void Add_model_that_the_database_refuses_takes_no_material_and_keeps_the_other_image()
+        {
+            int cotton = Material("Cotton", 2, 100), coat = Model("Coat", 40, 2, cotton);
+            Exec("update models set img_mod = @p0 where id_mod = @p1", new byte[] { 1, 2, 3 }, coat);
+            string png = Path.Combine(Path.GetTempPath(), "cfm-refused.png");
+            using (Bitmap picture = new Bitmap(4, 3)) picture.Save(png);
+            add_model add = Show(new add_model());
+            Refuse("insert", "models");
+            Get<CheckBox>(add, "chbx_new").Checked = true;
+            Get<TextBox>(add, "tx_mod_nm").Text = "Shirt";
+            typeof(add_model).GetField("imgloc", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(add, png);
+            Fill(add, "30", "10", "15");
+            Click(add, "btn_add_add");
+            Get<CheckBox>(add, "chbx_new").Checked = false;
+            Refuse("update", "models");
+            Fill(add, "20", "5", "60");
+            Click(add, "btn_add_add");
+            Assert.Equal(2, Messages.Count(m => m.StartsWith("Error")));
+            Assert.Equal(new object[] { 100.0, 200.0 }, Row("select am_matr, tpr_matr from materials"));
+            Assert.Equal(new object[] { 2.0, new byte[] { 1, 2, 3 } }, Row("select am_mod, img_mod from models"));
+            Assert.Empty(Query("select * from model_cost").Rows);
         }
 
         [Fact]

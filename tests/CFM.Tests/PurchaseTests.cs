@@ -1,3 +1,6 @@
+using System;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CFM.Forms;
 using CustomControls.RJControls;
@@ -79,6 +82,18 @@ namespace CFM.Tests
         }
 
         [Fact]
+        public void Add_item_with_no_materials_says_error()
+        {
+            PurchasesPanel();
+            additem_pur add = Show(new additem_pur());
+            Get<TextBox>(add, "tx_pritem_pur").Text = "4";
+            Get<TextBox>(add, "am_additem_pur").Text = "3";
+            Click(add, "btn_add_item_pur");
+            Assert.Equal(new[] { "Error" }, Messages);
+            Assert.Empty(Query("select * from purchase_bill_items").Rows);
+        }
+
+        [Fact]
         public void Delete_cancel_and_paid_work_on_the_open_bill()
         {
             Supplier("Yarns");
@@ -113,6 +128,39 @@ namespace CFM.Tests
             Assert.Equal(2, Query("select * from purchase_bills").Rows.Count);
             Assert.Equal(new object[] { 1350.0, 800.0, 550.0 }, Row("select total, paid, remaing from statements where id_supp = @p0", yarns));
             Assert.Empty(Messages);
+        }
+
+        [Fact]
+        public void Finish_bill_for_a_supplier_without_a_statement_says_so_and_changes_nothing()
+        {
+            Exec("insert into supplier (nm_supp,ph_supp,add_supp,email_supp) values ('Yarns','1','x','')");
+            int cotton = Material("Cotton", 5, 10);
+            Home home = PurchasesPanel();
+            OpenLine(cotton, 8, 20);
+            Call(home, "Home_Activated");
+            Get<RJTextBox>(home, "tx_pd_purbill").Texts = "100";
+            Click(home, "btn_fir_pur_bill");
+            Assert.Single(Messages);
+            Assert.Equal(new object[] { 10.0, 5.0, 50.0 }, Row("select am_matr, pr_matr, tpr_matr from materials"));
+            Assert.Equal(DBNull.Value, Assert.Single(Query("select tpr_pur_bill from purchase_bills").Rows.Cast<DataRow>())[0]);
+            Assert.Single(Query("select * from purchase_bill_items").Rows);
+        }
+
+        [Fact]
+        public void Finish_bill_stores_its_numbers_under_a_comma_culture()
+        {
+            int yarns = Supplier("Yarns"), cotton = Material("Cotton", 1.5, 0);
+            Home home = PurchasesPanel();
+            OpenLine(cotton, 1.5, 3);
+            InCommaCulture(() =>
+            {
+                Call(home, "Home_Activated");
+                Get<RJTextBox>(home, "tx_pd_purbill").Texts = "2,5";
+                Click(home, "btn_fir_pur_bill");
+            });
+            Assert.Equal(new object[] { 3.0, 1.5, 4.5 }, Row("select am_matr, pr_matr, tpr_matr from materials"));
+            Assert.Equal(new object[] { 4.5, 2.5, 2.0 }, Row("select tpr_pur_bill, paid_pur_bill, remain_pur_bill from purchase_bills order by id_pur_bill"));
+            Assert.Equal(new object[] { 4.5, 2.5, 2.0 }, Row("select total, paid, remaing from statements where id_supp = @p0", yarns));
         }
     }
 }

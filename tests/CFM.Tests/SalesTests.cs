@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CustomControls.RJControls;
 using Xunit;
@@ -73,6 +75,23 @@ namespace CFM.Tests
         }
 
         [Fact]
+        public void Add_item_writes_nothing_when_the_models_or_the_line_cannot_be_read()
+        {
+            SalesPanel();
+            AddItem_sales none = Show(new AddItem_sales());
+            Get<TextBox>(none, "tx_pr").Text = "10";
+            Get<TextBox>(none, "tx_am").Text = "2";
+            Click(none, "btn_add_mod");
+            int shirt = Model("Shirt", 10, 50);
+            Exec("insert into sale_bill_items (id_mod,id_sale_bill,pr_sale_bill_item) values (@p0,(select max(id_sale_bill) from sale_bills),10)", shirt);
+            AddItem_sales add = Show(new AddItem_sales());
+            Get<TextBox>(add, "tx_am").Text = "2";
+            Click(add, "btn_add_mod");
+            Assert.Equal(new[] { "Error", "Error" }, Messages);
+            Assert.Equal(new object[] { 10.0, DBNull.Value, DBNull.Value }, Row("select pr_sale_bill_item, am_sale_bill_item, itempr_sale_bill_item from sale_bill_items"));
+        }
+
+        [Fact]
         public void Closing_add_item_shows_the_lines_and_total_and_paid_updates_remaining()
         {
             Model("Shirt", 10, 50); Model("Coat", 30, 5);
@@ -129,6 +148,39 @@ namespace CFM.Tests
             Assert.Equal(new object[] { 196.0, 90.0, 106.0 }, Row("select total, paid, remaing from statements where id_cli = @p0", ann));
             Assert.Empty(Grid(home, "dg_sale_items").Rows);
             Assert.Empty(Messages);
+        }
+
+        [Fact]
+        public void Finish_bill_for_a_client_without_a_statement_says_so_and_changes_nothing()
+        {
+            Exec("insert into clients (nm_cli,ph_cli,add_cli,email_cli) values ('Ann','1','x','')");
+            int shirt = Model("Shirt", 12, 50);
+            Home home = SalesPanel();
+            OpenLine(shirt, 12, 8);
+            Call(home, "Home_Activated");
+            Get<RJTextBox>(home, "tx_paid_sale").Texts = "50";
+            Click(home, "btn_fin_sale");
+            Assert.Single(Messages);
+            Assert.Equal(new object[] { 50.0, 600.0 }, Row("select am_mod, tpr_mod from models"));
+            Assert.Equal(DBNull.Value, Assert.Single(Query("select tpr_sale_bill from sale_bills").Rows.Cast<DataRow>())[0]);
+            Assert.Single(Query("select * from sale_bill_items").Rows);
+        }
+
+        [Fact]
+        public void Finish_bill_stores_its_numbers_under_a_comma_culture()
+        {
+            int ann = Client("Ann"), shirt = Model("Shirt", 12.5, 10);
+            Home home = SalesPanel();
+            OpenLine(shirt, 12.5, 2);
+            InCommaCulture(() =>
+            {
+                Call(home, "Home_Activated");
+                Get<RJTextBox>(home, "tx_paid_sale").Texts = "5,5";
+                Click(home, "btn_fin_sale");
+            });
+            Assert.Equal(new object[] { 8.0, 12.5, 100.0 }, Row("select am_mod, pr_mod, tpr_mod from models"));
+            Assert.Equal(new object[] { 25.0, 5.5, 19.5 }, Row("select tpr_sale_bill, paid_sale_bill, remain_sale_bill from sale_bills order by id_sale_bill"));
+            Assert.Equal(new object[] { 25.0, 5.5, 19.5 }, Row("select total, paid, remaing from statements where id_cli = @p0", ann));
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
@@ -59,7 +60,7 @@ namespace CFM.Tests
 
         protected UiTest()
         {
-            Exec("delete from clients; delete from supplier; delete from materials; delete from models; delete from model_cost; delete from sale_bills; delete from sale_bill_items; delete from purchase_bills; delete from purchase_bill_items; delete from statements;");
+            Exec("delete from clients; delete from supplier; delete from materials; delete from models; delete from model_cost; delete from sale_bills; delete from sale_bill_items; delete from purchase_bills; delete from purchase_bill_items; delete from statements; drop trigger if exists refuse_insert; drop trigger if exists refuse_update;");
             timer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
@@ -105,6 +106,19 @@ namespace CFM.Tests
                 adapter.Fill(data);
                 return data;
             }
+        }
+
+        /// <summary>Makes the database refuse each insert or update (action) on table, as a failing server would, until the next test.</summary>
+        protected static void Refuse(string action, string table) =>
+            Exec("create trigger refuse_" + action + " before " + action + " on " + table + " begin select raise(abort, 'refused'); end");
+
+        /// <summary>Runs action under a culture whose decimal separator is a comma.</summary>
+        protected static void InCommaCulture(Action action)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try { action(); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         protected static object[] Row(string sql, params object[] values) => Query(sql, values).Rows[0].ItemArray;
