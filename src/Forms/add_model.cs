@@ -358,6 +358,7 @@ namespace CFM.Forms
 						}
 						catch (Exception)
 						{
+							MessageBox.Show("Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						}
 						finally
 						{

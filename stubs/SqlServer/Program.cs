@@ -1,6 +1,6 @@
 // Stand-in for SQL Server. It listens on 127.0.0.1, speaks as much of the TDS protocol as
-// System.Data.SqlClient needs (prelogin, login, SQL batches and sp_executesql calls) and runs
-// the SQL on SQLite. A new database file gets the tables of CFM_DB.sql.
+// System.Data.SqlClient needs (prelogin, login, SQL batches, sp_executesql calls and
+// transactions) and runs the SQL on SQLite. A new database file gets the tables of CFM_DB.sql.
 // Usage: SqlServer <database file> [port, 1433 by default]
 using System;
 using System.Collections.Generic;
