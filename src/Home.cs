@@ -659,10 +659,10 @@ namespace CFM
                     int id = Convert.ToInt32(dg_pur_items.Rows[e.RowIndex].Cells["id"].Value);
                     // The max(id_pur_bill) condition limits the delete to items of the open bill,
                     // even if an id from another bill reached this point.
-                    SqlCommand delete_t_worker = new SqlCommand(" delete from purchase_bill_items where id_item_pur_bill = @id and id_pur_bill=(select max(id_pur_bill)from purchase_bills) ", cn);
-                    delete_t_worker.Parameters.AddWithValue("@id", id.ToString());
+                    SqlCommand delete = new SqlCommand(" delete from purchase_bill_items where id_item_pur_bill = @id and id_pur_bill=(select max(id_pur_bill)from purchase_bills) ", cn);
+                    delete.Parameters.AddWithValue("@id", id.ToString());
                     cn.Open();
-                    delete_t_worker.ExecuteNonQuery();
+                    delete.ExecuteNonQuery();
                 }
                 catch (Exception ex)
                 {
@@ -765,22 +765,21 @@ namespace CFM
 
                         // This is a weighted average cost. For example, stock of 10 at 5 plus a
                         // purchase of 20 at 8 gives new_am 30, new_pr (160 + 50) / 30 = 7, and
-                        // tprr 210.
+                        // tpr 210.
                         double new_am = am_pur_item + am_mat;
-                        double new_pr = 0;
                         // If both the stock amount and the purchased amount are 0, this is 0/0 in
                         // double arithmetic, which gives NaN, not an exception.
-                        new_pr = ((pr_pur_item * am_pur_item) + (am_mat * pr_mat)) / (new_am) ;
+                        double new_pr = ((pr_pur_item * am_pur_item) + (am_mat * pr_mat)) / (new_am) ;
                         // tpr_matr is always stored as amount times unit price. It is recomputed
                         // here rather than added to.
-                        double tprr = new_am * new_pr;
+                        double tpr = new_am * new_pr;
 
                         SqlCommand update = new SqlCommand("update materials set am_matr = @am , pr_matr = @pr , tpr_matr = @tpr where id_matr = @id_matr ", cn, tr);
                         // The values are passed as numbers, so no culture's decimal separator
                         // reaches SQL Server.
                         update.Parameters.AddWithValue("@am", new_am);
                         update.Parameters.AddWithValue("@pr", new_pr);
-                        update.Parameters.AddWithValue("@tpr", tprr);
+                        update.Parameters.AddWithValue("@tpr", tpr);
                         update.Parameters.AddWithValue("@id_matr", id_matr.ToString());
                         update.ExecuteNonQuery();
 
@@ -808,42 +807,42 @@ namespace CFM
                     insert.ExecuteNonQuery();
                     // Reloading the grid now shows the items of the new empty bill, so the grid
                     // comes up cleared.
-                    SqlDataAdapter adapter2b = new SqlDataAdapter("select id_item_pur_bill,nm_matr ,pr_pur_bill_item,am_pur_bill_item,itempr_pur_bill_item from materials m , purchase_bill_items p where id_pur_bill=(select max(id_pur_bill)from purchase_bills) and m.id_matr=p.id_matr order by id_item_pur_bill  ", cn);
-                    adapter2b.SelectCommand.Transaction = tr;
-                    DataTable data2b = new DataTable();
-                    adapter2b.Fill(data2b);
-                    dg_pur_items.DataSource = data2b;
+                    SqlDataAdapter adapter_items = new SqlDataAdapter("select id_item_pur_bill,nm_matr ,pr_pur_bill_item,am_pur_bill_item,itempr_pur_bill_item from materials m , purchase_bill_items p where id_pur_bill=(select max(id_pur_bill)from purchase_bills) and m.id_matr=p.id_matr order by id_item_pur_bill  ", cn);
+                    adapter_items.SelectCommand.Transaction = tr;
+                    DataTable data_items = new DataTable();
+                    adapter_items.Fill(data_items);
+                    dg_pur_items.DataSource = data_items;
 
                     // The statement keeps running totals per supplier. Rows[0] requires that the
                     // supplier already has a statements row.
-                    SqlDataAdapter adapter3b = new SqlDataAdapter("select total , paid from statements where id_supp = @id_supp ", cn);
-                    adapter3b.SelectCommand.Parameters.AddWithValue("@id_supp", cmbx_supp_pur.SelectedValue.ToString());
-                    adapter3b.SelectCommand.Transaction = tr;
-                    DataTable data3b = new DataTable();
+                    SqlDataAdapter adapter_stat = new SqlDataAdapter("select total , paid from statements where id_supp = @id_supp ", cn);
+                    adapter_stat.SelectCommand.Parameters.AddWithValue("@id_supp", cmbx_supp_pur.SelectedValue.ToString());
+                    adapter_stat.SelectCommand.Transaction = tr;
+                    DataTable data_stat = new DataTable();
 
-                    adapter3b.Fill(data3b);
+                    adapter_stat.Fill(data_stat);
 
                    // The bill total and the paid amount are added to the running figures. For
                    // example, total 1000 and paid 600, plus a bill of 350 with 200 paid, gives
                    // 1350 and 800.
-                   double new_t = Convert.ToDouble(data3b.Rows[0][0].ToString()) + Convert.ToDouble(lb_to_purbill.Text);
-                   double new_p = Convert.ToDouble(data3b.Rows[0][1].ToString()) + Convert.ToDouble(tx_pd_purbill.Texts);
+                   double new_t = Convert.ToDouble(data_stat.Rows[0][0].ToString()) + Convert.ToDouble(lb_to_purbill.Text);
+                   double new_p = Convert.ToDouble(data_stat.Rows[0][1].ToString()) + Convert.ToDouble(tx_pd_purbill.Texts);
 
-                    SqlCommand update3b = new SqlCommand(" update statements set total = @total , paid = @paid , remaing =  @remain where id_supp = @id_supp ",cn, tr);
-                    update3b.Parameters.AddWithValue("@total", new_t);
-                    update3b.Parameters.AddWithValue("@paid", new_p);
+                    SqlCommand update_stat = new SqlCommand(" update statements set total = @total , paid = @paid , remaing =  @remain where id_supp = @id_supp ",cn, tr);
+                    update_stat.Parameters.AddWithValue("@total", new_t);
+                    update_stat.Parameters.AddWithValue("@paid", new_p);
                     // Remaining is total minus paid. With the numbers above it is 1350 - 800 =
                     // 550.
-                    update3b.Parameters.AddWithValue("@remain", (new_t - new_p));
-                    update3b.Parameters.AddWithValue("@id_supp", cmbx_supp_pur.SelectedValue.ToString());
-                    update3b.ExecuteNonQuery();
+                    update_stat.Parameters.AddWithValue("@remain", (new_t - new_p));
+                    update_stat.Parameters.AddWithValue("@id_supp", cmbx_supp_pur.SelectedValue.ToString());
+                    update_stat.ExecuteNonQuery();
                     //InsertCmbx
-                    SqlDataAdapter adapter4b = new SqlDataAdapter("select id_supp , nm_supp from supplier order by nm_supp ", cn);
-                    adapter4b.SelectCommand.Transaction = tr;
-                    DataTable data4b = new DataTable();
+                    SqlDataAdapter adapter_list = new SqlDataAdapter("select id_supp , nm_supp from supplier order by nm_supp ", cn);
+                    adapter_list.SelectCommand.Transaction = tr;
+                    DataTable data_list = new DataTable();
                     
-                    adapter4b.Fill(data4b);
-                    cmbx_supp_pur.DataSource = data4b;
+                    adapter_list.Fill(data_list);
+                    cmbx_supp_pur.DataSource = data_list;
                     cmbx_supp_pur.ValueMember = "id_supp";
                     cmbx_supp_pur.DisplayMember = "nm_supp";
                     //blank data
@@ -906,9 +905,9 @@ namespace CFM
         {
             try
             {
-                SqlCommand delete_t_worker = new SqlCommand("delete from purchase_bill_items where id_pur_bill= (select max( id_pur_bill ) from purchase_bills     )  ", cn);
+                SqlCommand delete = new SqlCommand("delete from purchase_bill_items where id_pur_bill= (select max( id_pur_bill ) from purchase_bills     )  ", cn);
                 cn.Open();
-                delete_t_worker.ExecuteNonQuery();
+                delete.ExecuteNonQuery();
                 SqlDataAdapter adapter = new SqlDataAdapter("select id_item_pur_bill,nm_matr ,pr_pur_bill_item,am_pur_bill_item,itempr_pur_bill_item from materials m , purchase_bill_items p where id_pur_bill=(select max(id_pur_bill)from purchase_bills) and m.id_matr=p.id_matr order by id_item_pur_bill  ", cn);
                 DataTable data = new DataTable();
                 adapter.Fill(data);
@@ -984,9 +983,9 @@ namespace CFM
             try
             {
                 
-                SqlCommand delete_t_worker = new SqlCommand("delete from sale_bill_items where id_sale_bill= (select max( id_sale_bill ) from sale_bills     )  ", cn);
+                SqlCommand delete = new SqlCommand("delete from sale_bill_items where id_sale_bill= (select max( id_sale_bill ) from sale_bills     )  ", cn);
                 cn.Open();
-                delete_t_worker.ExecuteNonQuery();
+                delete.ExecuteNonQuery();
                 SqlDataAdapter adapter = new SqlDataAdapter("  select id_item_sale_bill ,nm_mod ,pr_sale_bill_item,am_sale_bill_item,itempr_sale_bill_item from models m , sale_bill_items s where id_sale_bill=(select max(id_sale_bill)from sale_bills) and m.id_mod=s.id_mod order by id_item_sale_bill  ", cn);
                     DataTable data = new DataTable();
                     adapter.Fill(data);
@@ -1051,18 +1050,18 @@ namespace CFM
                         double am_mod = Convert.ToDouble(data2.Rows[0]["am_mod"].ToString());
                         double pr_mod = Convert.ToDouble(data2.Rows[0]["pr_mod"].ToString());
 
-                        // For example, 50 in stock at 12 with 8 sold gives new_am 42 and tprr 504.
+                        // For example, 50 in stock at 12 with 8 sold gives new_am 42 and tpr 504.
                         // Nothing in this method requires new_am to stay at or above 0.
                         double new_am = am_mod - am_sale_item;
                         
-                        double tprr = new_am * pr_mod;
+                        double tpr = new_am * pr_mod;
 
                         SqlCommand update = new SqlCommand("update models set am_mod = @am , pr_mod = @pr , tpr_mod = @tpr where id_mod = @id_mod ", cn, tr);
                         update.Parameters.AddWithValue("@am", new_am);
                         // The price is written back unchanged so that tpr_mod stays equal to
                         // amount times price.
                         update.Parameters.AddWithValue("@pr", pr_mod);
-                        update.Parameters.AddWithValue("@tpr", tprr);
+                        update.Parameters.AddWithValue("@tpr", tpr);
                         update.Parameters.AddWithValue("@id_mod", id_mod.ToString());
                         update.ExecuteNonQuery();
 
@@ -1081,40 +1080,40 @@ namespace CFM
                     SqlCommand insert = new SqlCommand("insert into sale_bills (date_sale_bill) values(@date)", cn, tr);
                     insert.Parameters.AddWithValue("@date", date_sale_bill.Value.ToString());
                     insert.ExecuteNonQuery();
-                    SqlDataAdapter adapter2b = new SqlDataAdapter("  select id_item_sale_bill ,nm_mod ,pr_sale_bill_item,am_sale_bill_item,itempr_sale_bill_item from models m , sale_bill_items s where id_sale_bill=(select max(id_sale_bill)from sale_bills) and m.id_mod=s.id_mod order by id_item_sale_bill  ", cn);
-                    adapter2b.SelectCommand.Transaction = tr;
-                    DataTable data2b = new DataTable();
-                    adapter2b.Fill(data2b);
-                    dg_sale_items.DataSource = data2b;
+                    SqlDataAdapter adapter_items = new SqlDataAdapter("  select id_item_sale_bill ,nm_mod ,pr_sale_bill_item,am_sale_bill_item,itempr_sale_bill_item from models m , sale_bill_items s where id_sale_bill=(select max(id_sale_bill)from sale_bills) and m.id_mod=s.id_mod order by id_item_sale_bill  ", cn);
+                    adapter_items.SelectCommand.Transaction = tr;
+                    DataTable data_items = new DataTable();
+                    adapter_items.Fill(data_items);
+                    dg_sale_items.DataSource = data_items;
 
                     // This requires an existing statements row for the client. Without one,
                     // Rows[0] throws, the catch shows it, and none of the steps before it stay
                     // applied.
-                    SqlDataAdapter adapter3b = new SqlDataAdapter("select total , paid from statements where id_cli = @id_cli ", cn);
-                    adapter3b.SelectCommand.Parameters.AddWithValue("@id_cli", cmbx_cli_sale.SelectedValue.ToString());
-                    adapter3b.SelectCommand.Transaction = tr;
-                    DataTable data3b = new DataTable();
+                    SqlDataAdapter adapter_stat = new SqlDataAdapter("select total , paid from statements where id_cli = @id_cli ", cn);
+                    adapter_stat.SelectCommand.Parameters.AddWithValue("@id_cli", cmbx_cli_sale.SelectedValue.ToString());
+                    adapter_stat.SelectCommand.Transaction = tr;
+                    DataTable data_stat = new DataTable();
 
-                    adapter3b.Fill(data3b);
+                    adapter_stat.Fill(data_stat);
 
                     // The client's running total and paid amount grow by this bill's total and
                     // paid. Remaining is then recomputed as total minus paid.
-                    double new_t = Convert.ToDouble(data3b.Rows[0][0].ToString()) + Convert.ToDouble(lb_tpr_sale.Text);
-                    double new_p = Convert.ToDouble(data3b.Rows[0][1].ToString()) + Convert.ToDouble(tx_paid_sale.Texts);
+                    double new_t = Convert.ToDouble(data_stat.Rows[0][0].ToString()) + Convert.ToDouble(lb_tpr_sale.Text);
+                    double new_p = Convert.ToDouble(data_stat.Rows[0][1].ToString()) + Convert.ToDouble(tx_paid_sale.Texts);
 
-                    SqlCommand update3b = new SqlCommand(" update statements set total = @total , paid = @paid , remaing =  @remain where id_cli = @id_cli ", cn, tr);
-                    update3b.Parameters.AddWithValue("@total", new_t);
-                    update3b.Parameters.AddWithValue("@paid", new_p);
-                    update3b.Parameters.AddWithValue("@remain", (new_t - new_p));
-                    update3b.Parameters.AddWithValue("@id_cli", cmbx_cli_sale.SelectedValue.ToString());
-                    update3b.ExecuteNonQuery();
+                    SqlCommand update_stat = new SqlCommand(" update statements set total = @total , paid = @paid , remaing =  @remain where id_cli = @id_cli ", cn, tr);
+                    update_stat.Parameters.AddWithValue("@total", new_t);
+                    update_stat.Parameters.AddWithValue("@paid", new_p);
+                    update_stat.Parameters.AddWithValue("@remain", (new_t - new_p));
+                    update_stat.Parameters.AddWithValue("@id_cli", cmbx_cli_sale.SelectedValue.ToString());
+                    update_stat.ExecuteNonQuery();
 
-                    SqlDataAdapter adapter4b = new SqlDataAdapter("select id_cli , nm_cli from clients order by nm_cli ", cn);
-                    adapter4b.SelectCommand.Transaction = tr;
-                    DataTable data4b = new DataTable();
+                    SqlDataAdapter adapter_list = new SqlDataAdapter("select id_cli , nm_cli from clients order by nm_cli ", cn);
+                    adapter_list.SelectCommand.Transaction = tr;
+                    DataTable data_list = new DataTable();
 
-                    adapter4b.Fill(data4b);
-                    cmbx_cli_sale.DataSource = data4b;
+                    adapter_list.Fill(data_list);
+                    cmbx_cli_sale.DataSource = data_list;
                     cmbx_cli_sale.ValueMember = "id_cli";
                     cmbx_cli_sale.DisplayMember = "nm_cli";
                     tx_paid_sale.Texts = "";
@@ -1173,10 +1172,10 @@ namespace CFM
                     int id = Convert.ToInt32(dg_sale_items.Rows[e.RowIndex].Cells["idmod"].Value);
                     // The max(id_sale_bill) condition limits the delete to items of the open sale
                     // bill.
-                    SqlCommand delete_t_worker = new SqlCommand(" delete from sale_bill_items where id_item_sale_bill = @id and id_sale_bill=(select max(id_sale_bill)from sale_bills) ", cn);
-                    delete_t_worker.Parameters.AddWithValue("@id", id.ToString());
+                    SqlCommand delete = new SqlCommand(" delete from sale_bill_items where id_item_sale_bill = @id and id_sale_bill=(select max(id_sale_bill)from sale_bills) ", cn);
+                    delete.Parameters.AddWithValue("@id", id.ToString());
                     cn.Open();
-                    delete_t_worker.ExecuteNonQuery();
+                    delete.ExecuteNonQuery();
 
                     SqlDataAdapter adapter = new SqlDataAdapter("  select id_item_sale_bill ,nm_mod ,pr_sale_bill_item,am_sale_bill_item,itempr_sale_bill_item from models m , sale_bill_items s where id_sale_bill=(select max(id_sale_bill)from sale_bills) and m.id_mod=s.id_mod order by id_item_sale_bill  ", cn);
                     DataTable data = new DataTable();
