@@ -226,8 +226,6 @@ namespace CFM
 
                         total_u = am_sum + am_n;
 
-                        total_u = am_sum + am_n;
-
                         // Weighted average of the old and new price, weighted by amount. For
                         // example, 2 at 10 already on the bill plus 3 at 20 gives total_u 5 and
                         // price (2*10 + 3*20) / 5 = 16.
