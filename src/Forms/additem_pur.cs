@@ -153,7 +153,7 @@ namespace CFM.Forms
                 {
                     //get id of deplict item
                     bool exist = false;
-                    double id = 0, am = 0, am2 = 0, pr = 0, pr2 = 0, itempr = 0, itempr2 = 0;
+                    double id = 0, am = 0, am2 = 0, pr = 0, pr2 = 0, am_total = 0, pr_avg = 0;
                     try
                     {
                   
@@ -173,11 +173,10 @@ namespace CFM.Forms
                             pr = Convert.ToDouble(dtduli.Rows[0]["pr_pur_bill_item"].ToString());
                             am2 = Convert.ToDouble(am_additem_pur.Text);
                             pr2 = Convert.ToDouble(tx_pritem_pur.Text);
-                            itempr = ((Convert.ToDouble(dtduli.Rows[0]["am_pur_bill_item"].ToString()) + Convert.ToDouble(am_additem_pur.Text)));
+                            am_total = ((Convert.ToDouble(dtduli.Rows[0]["am_pur_bill_item"].ToString()) + Convert.ToDouble(am_additem_pur.Text)));
                             // Weighted average price: e.g. old 10 at 4 plus new 5 at 7 gives (40 +
-                            // 35) / 15 = 5 per unit, and itempr holds the summed amount 15, not a
-                            // price.
-                            itempr2 = ((pr* am + pr2* am2)/itempr);
+                            // 35) / 15 = 5 per unit over the summed amount 15.
+                            pr_avg = ((pr* am + pr2* am2)/am_total);
                         }
                     }
                     catch (Exception)
@@ -197,11 +196,11 @@ namespace CFM.Forms
                                 ("update purchase_bill_items set " +
                                 "am_pur_bill_item = @am , pr_pur_bill_item = @pr , itempr_pur_bill_item = @itempr "+
                                 "where id_matr = @id and id_pur_bill = (select max(id_pur_bill) from purchase_bills)  " ,cn);
-                            ud.Parameters.AddWithValue("@am", itempr);
-                            ud.Parameters.AddWithValue("@pr", itempr2);
+                            ud.Parameters.AddWithValue("@am", am_total);
+                            ud.Parameters.AddWithValue("@pr", pr_avg);
                             // Line total is the averaged price times the summed amount, so it
                             // equals the sum of both parts' totals (5 * 15 = 75).
-                            ud.Parameters.AddWithValue("@itempr", (itempr2* itempr));
+                            ud.Parameters.AddWithValue("@itempr", (pr_avg* am_total));
                             ud.Parameters.AddWithValue("@id", id.ToString());
                             cn.Open();
                             ud.ExecuteNonQuery();
