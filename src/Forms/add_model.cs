@@ -169,8 +169,8 @@ namespace CFM.Forms
 				{
 					if (chbx_new.Checked)
 					{
-						int x = 0;
-						int y = 0;
+						int mod_added = 0;
+						int mat_taken = 0;
 						try
 						{
 							cn.Open();
@@ -196,7 +196,7 @@ namespace CFM.Forms
 							cmd1.Parameters.AddWithValue("@prof_mod", Convert.ToDouble(lb_mod_pro.Text));
 							cmd.ExecuteNonQuery();
 							cmd1.ExecuteNonQuery();
-							x = 1;
+							mod_added = 1;
 						}
 						catch (Exception ex)
 						{
@@ -253,7 +253,7 @@ namespace CFM.Forms
 							cmd.Parameters.AddWithValue("@tpr_matr", (am_matr * pr_matr));
 							cmd.Parameters.AddWithValue("@id_matr", id_matr);
 							cmd.ExecuteNonQuery();
-							y = 1;
+							mat_taken = 1;
 						}
 						catch (Exception)
 						{
@@ -265,14 +265,14 @@ namespace CFM.Forms
 
 						// "Added" appears only when both the model insert and the stock update
 						// reached their end.
-						if (y == 1 && x == 1)
+						if (mat_taken == 1 && mod_added == 1)
 							MessageBox.Show("Added", "Add", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 					}
 					else if (!chbx_new.Checked)
 					{
-						int x = 0;
-						int y = 0;
+						int mod_added = 0;
+						int mat_taken = 0;
 
 						try
 						{
@@ -323,7 +323,7 @@ namespace CFM.Forms
 							cmd1.ExecuteNonQuery();
 							cmd.ExecuteNonQuery();
 							tr.Commit();
-							x = 1;
+							mod_added = 1;
 						}
 						catch (Exception)
 						{
@@ -354,7 +354,7 @@ namespace CFM.Forms
 							cmd.Parameters.AddWithValue("@tpr_matr", (am_matr * pr_matr));
 							cmd.Parameters.AddWithValue("@nm_matr", nm_mat);
 							cmd.ExecuteNonQuery();
-							y = 1;
+							mat_taken = 1;
 						}
 						catch (Exception)
 						{
@@ -365,7 +365,7 @@ namespace CFM.Forms
 							cn.Close();
 						}
 
-						if (y == 1 && x == 1)
+						if (mat_taken == 1 && mod_added == 1)
 							MessageBox.Show("Added", "Add", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}
 
@@ -440,8 +440,8 @@ namespace CFM.Forms
 				ad_matr.SelectCommand.Parameters.AddWithValue("@id_matr", cmbx_mat_add_mod.SelectedValue.ToString());
 				DataTable dt = new DataTable();
 				ad_matr.Fill(dt);
-				double mat = Convert.ToDouble(dt.Rows[0][0]);
-				lb_mod_cost.Text = (Convert.ToDouble(lb_mat_am_one.Text) * mat).ToString();
+				double pr_matr = Convert.ToDouble(dt.Rows[0][0]);
+				lb_mod_cost.Text = (Convert.ToDouble(lb_mat_am_one.Text) * pr_matr).ToString();
 
 				lb_mod_pro.Text = (Convert.ToDouble(tx_mod_pr.Text) - Convert.ToDouble(lb_mod_cost.Text)).ToString();
 			}
@@ -509,7 +509,7 @@ namespace CFM.Forms
 			opf.Title = "Select Model Image ";
 			if (opf.ShowDialog() == DialogResult.OK)
 			{
-				imgloc = opf.FileName.ToString();
+				imgloc = opf.FileName;
 				pic_mod.ImageLocation = imgloc;
 			}
 		}
