@@ -66,10 +66,10 @@ namespace CFM
                     // parameterless constructor built this form, so the update then matches no row
                     // unless one has that id.
                     SqlCommand cmd = new SqlCommand("update clients set nm_cli = @nm,ph_cli = @ph,add_cli = @ad,email_cli = @em where id_cli = @id ", cn);
-                    cmd.Parameters.AddWithValue("@nm", nm_ed_cli.Texts ?? "");
-                    cmd.Parameters.AddWithValue("@ph", ph_ed_cli.Texts ?? "");
-                    cmd.Parameters.AddWithValue("@ad", ad_ed_cli.Texts ?? "");
-                    cmd.Parameters.AddWithValue("@em", em_ed_cli.Texts ?? "");
+                    cmd.Parameters.AddWithValue("@nm", nm_ed_cli.Texts);
+                    cmd.Parameters.AddWithValue("@ph", ph_ed_cli.Texts);
+                    cmd.Parameters.AddWithValue("@ad", ad_ed_cli.Texts);
+                    cmd.Parameters.AddWithValue("@em", em_ed_cli.Texts);
                     cmd.Parameters.AddWithValue("@id", id_cli);
 
                     cn.Open();
